@@ -9,8 +9,7 @@ namespace hehe
         {
             Console.WriteLine("Hello World! hehe");
             Console.WriteLine("Can i get the secret flag : ");
-            String input_flag= Console.ReadLine();
-            // ReadLine returns null at end of input, and GetBytes then throws.
+            String input_flag= Console.ReadLine() ?? "";
             byte[] toencrypt = System.Text.Encoding.UTF8.GetBytes(input_flag);   
             String encrypted = System.Convert.ToBase64String(toencrypt);
             String flag = "d2FubmFoYWNre0FfVHIxYTFfZm9SX2MwTUI0VH0=";
